@@ -16,18 +16,18 @@ namespace SyncfusionASPNETApplication8
         private List<Orders> order = new List<Orders>();
         private void BindDataSource()
         {
-            int val = 10000;
+            int orderId = 10000;
             int index = 0;
             for (int i = 1; i < 9; i++)
             {
 
-                order.Add(new Orders(val + 1, "VINET", index + 1, 32.38, new DateTime(2014, 12, 25), "Reims"));
-                order.Add(new Orders(val + 2, "TOMSP", index + 2, 11.61, new DateTime(2014, 12, 21), "Munster"));
-                order.Add(new Orders(val + 3, "ANATER", index + 3, 45.34, new DateTime(2014, 10, 18), "Berlin"));
-                order.Add(new Orders(val + 4, "ALFKI", index + 4, 37.28, new DateTime(2014, 11, 23), "Mexico"));
-                order.Add(new Orders(val + 5, "FRGYE", index + 5, 67.00, new DateTime(2014, 5, 5), "Colchester"));
-                order.Add(new Orders(val + 6, "JGERT", index + 6, 23.32, new DateTime(2014, 10, 18), "Newyork"));
-                val += 6;
+                order.Add(new Orders(orderId + 1, "VINET", index + 1, 32.38, new DateTime(2014, 12, 25), "Reims"));
+                order.Add(new Orders(orderId + 2, "TOMSP", index + 2, 11.61, new DateTime(2014, 12, 21), "Munster"));
+                order.Add(new Orders(orderId + 3, "ANATER", index + 3, 45.34, new DateTime(2014, 10, 18), "Berlin"));
+                order.Add(new Orders(orderId + 4, "ALFKI", index + 4, 37.28, new DateTime(2014, 11, 23), "Mexico"));
+                order.Add(new Orders(orderId + 5, "FRGYE", index + 5, 67.00, new DateTime(2014, 5, 5), "Colchester"));
+                order.Add(new Orders(orderId + 6, "JGERT", index + 6, 23.32, new DateTime(2014, 10, 18), "Newyork"));
+                orderId += 6;
                 index += 6;
             }
 
